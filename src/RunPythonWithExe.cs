@@ -9,8 +9,8 @@ namespace CybersportHackathonDota2WorkingWithPython
 
             ProcessStartInfo start = new ProcessStartInfo();
 
-            start.FileName = "..\\venv2\\Scripts\\python.exe";
-            string script = "..\\model\\run_model.py";
+            start.FileName = "../venv2/Scripts/python.exe";
+            string script = "../model/run_model.py";
 
             start.Arguments = string.Format("{0} {1}", script , calculate);
             start.UseShellExecute = false;
@@ -32,8 +32,8 @@ namespace CybersportHackathonDota2WorkingWithPython
 
             ProcessStartInfo start = new ProcessStartInfo();
 
-            start.FileName = "..\\venv2\\Scripts\\python.exe";
-            string script = "..\\model\\run_model.py";
+            start.FileName = "../venv2/Scripts/python.exe";
+            string script = "../model/run_model.py";
 
             start.Arguments = string.Format("{0} {1} {2}", script, dire_Id, radiant_id);
             start.UseShellExecute = false;

@@ -1,0 +1,7 @@
+# Stand-in for the team's trained match model, which can't be had here: it names the arguments it got.
+import sys
+
+if len(sys.argv) == 2:
+    print("calculate %s" % sys.argv[1])
+else:
+    print("dire %s radiant %s" % (sys.argv[1], sys.argv[2]))
