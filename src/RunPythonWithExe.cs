@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Threading.Tasks;
 
 namespace CybersportHackathonDota2WorkingWithPython
 { 
@@ -20,8 +21,12 @@ namespace CybersportHackathonDota2WorkingWithPython
             string errors, result;
             using (Process process = Process.Start(start))
             {
-                errors = process.StandardError.ReadToEnd();
+                Task readErrors = Task.Run(() =>
+                {
+                    errors = process.StandardError.ReadToEnd();
+                });
                 result = process.StandardOutput.ReadToEnd();
+                readErrors.Wait();
             }
             return result;
 
@@ -44,8 +49,12 @@ namespace CybersportHackathonDota2WorkingWithPython
             string result = "";
             using (Process process = Process.Start(start))
             {
-                errors = process.StandardError.ReadToEnd();
+                Task readErrors = Task.Run(() =>
+                {
+                    errors = process.StandardError.ReadToEnd();
+                });
                 result = process.StandardOutput.ReadToEnd();
+                readErrors.Wait();
             }
             
             return result;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace CybersportHackathonDota2WorkingWithPython
@@ -21,6 +22,18 @@ namespace CybersportHackathonDota2WorkingWithPython
         public void RunsModelWithDireThenRadiantId()
         {
             Assert.Equal("dire 3 radiant 8\n", Python.RunPythonWithExe(3, 8));
+        }
+
+        [Fact]
+        public void ReadsOutputLargerThanPipeBuffer()
+        {
+            string model = Directory.CreateTempSubdirectory().CreateSubdirectory("model").FullName;
+            Directory.CreateSymbolicLink(model + "/../venv2", Path.GetFullPath("../venv2"));
+            File.WriteAllText(model + "/run_model.py", "print('x' * 100000)");
+            Directory.SetCurrentDirectory(model);
+            Task<string> run = Task.Run(() => Python.RunPythonWithExe(true) + Python.RunPythonWithExe(3, 8));
+            Assert.True(run.Wait(20000));
+            Assert.Equal(200002, run.Result.Length);
         }
     }
 }

@@ -1,4 +1,4 @@
-# Stand-in for the team's trained match model, which can't be had here: it names the arguments it got.
+# Stand-in for the team's match model: prints the arguments it got.
 import sys
 
 if len(sys.argv) == 2:
